@@ -5,7 +5,7 @@ using L2TowerData;
 
 namespace L2TowerEditor.Interfaces.Potions
 {
-    public partial class PotionGroupElixirHP : UserControl
+    public partial class PotionGroupElixirHP : UserControl, ISharedData
     {
         public PotionGroupElixirHP()
         {

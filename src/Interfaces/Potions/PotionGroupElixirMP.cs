@@ -5,7 +5,7 @@ using L2TowerData;
 
 namespace L2TowerEditor.Interfaces.Potions
 {
-    public partial class PotionGroupElixirMP : UserControl
+    public partial class PotionGroupElixirMP : UserControl, ISharedData
     {
         public PotionGroupElixirMP()
         {
