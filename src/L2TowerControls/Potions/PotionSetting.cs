@@ -89,10 +89,9 @@ namespace L2TowerControls.Potions
         // list is being reset, so the first item stands in for it.
         private void ShowGrade()
         {
-            int position = dataSource == null ? 0 : Math.Max(dataSource.Position, 0);
-            if (dataSource == null || position >= dataSource.Count)
+            if (dataSource == null || dataSource.Count == 0)
                 return;
-            object current = dataSource[position];
+            object current = dataSource[Math.Max(dataSource.Position, 0)];
             gradeData.DataSource = current.GetType().GetProperty(DataMember).GetValue(current, null);
             if (percent.DataBindings.Count == 0)
                 percent.DataBindings.Add("Value", gradeData, "Percent", true, DataSourceUpdateMode.OnPropertyChanged);
