@@ -29,12 +29,10 @@ public class MainFormTests
         }
     }
 
-    private static TabPage OpenPage(MainForm form, int view)
+    private static TabPage OpenPage(MainForm form)
     {
         form.Show();
-        TabControl views = All(form).OfType<TabControl>().First();
-        views.SelectedIndex = view;
-        return views.SelectedTab;
+        return All(form).OfType<TabControl>().First().SelectedTab;
     }
 
     private static NumericUpDown GradeEditor(TabPage page, string grade)
@@ -49,7 +47,7 @@ public class MainFormTests
     {
         using (MainForm form = new MainForm(view))
         {
-            TabPage page = OpenPage(form, view);
+            TabPage page = OpenPage(form);
             All(page).OfType<CheckBox>().Single().Checked = true;
             GradeEditor(page, "GradeC").Value = 40;
             Assert.True(All(page).OfType<CheckBox>().Single().Checked);
@@ -70,11 +68,10 @@ public class MainFormTests
     public void OpensOnTheViewItIsGiven()
     {
         using (MainForm form = new MainForm(0))
-            Assert.IsType<L2TowerEditor.Interfaces.Potions.PotionGroupElixirHP>(OpenPage(form, 0).Controls[0]);
+            Assert.IsType<L2TowerEditor.Interfaces.Potions.PotionGroupElixirHP>(OpenPage(form).Controls[0]);
         using (MainForm form = new MainForm(1))
         {
-            form.Show();
-            TabPage page = All(form).OfType<TabControl>().First().SelectedTab;
+            TabPage page = OpenPage(form);
             Assert.IsType<L2TowerEditor.Interfaces.Potions.PotionGroupElixirMP>(page.Controls[0]);
             Assert.Equal(6, All(page).OfType<PotionSetting>().Count());
         }
@@ -102,7 +99,7 @@ public class MainFormTests
         EditPage(0);
         using (MainForm form = new MainForm(0))
         {
-            TabPage page = OpenPage(form, 0);
+            TabPage page = OpenPage(form);
             Assert.True(All(page).OfType<CheckBox>().Single().Checked);
             Assert.Equal(40, GradeEditor(page, "GradeC").Value);
         }
