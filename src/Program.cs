@@ -54,9 +54,9 @@ namespace L2TowerEditor
             {
                 // Matches on the simple name, the text before the first comma, so any version or
                 // culture of a referenced assembly is accepted.
-                if (an.FullName.Substring(0, an.FullName.IndexOf(",")) == args.Name.Substring(0, args.Name.IndexOf(",")))
+                if (an.FullName.Substring(0, an.FullName.IndexOf(",")) == args.Name.Split(',')[0])
                 {
-                    dll=Path.GetDirectoryName(Application.ExecutablePath) + "\\libs\\" + args.Name.Substring(0, args.Name.IndexOf(",")) + ".dll";
+                    dll=Path.GetDirectoryName(Application.ExecutablePath) + "\\libs\\" + args.Name.Split(',')[0] + ".dll";
                     break;
                 }
             }
