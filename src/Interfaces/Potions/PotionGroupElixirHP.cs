@@ -17,7 +17,7 @@ namespace L2TowerEditor.Interfaces.Potions
             potionData.DataSource = db.GetPotionSettings().ElixirHP;
         }
 
-        private void checkEdit2_CheckedChanged(object sender, EventArgs e)
+        private void checkEdit1_CheckedChanged(object sender, EventArgs e)
         {
             // Writes the checkbox value to Enabled now rather than on focus loss, then refreshes
             // every potionData binding.

@@ -17,7 +17,7 @@ namespace L2TowerEditor.Interfaces.Potions
             potionData.DataSource = db.GetPotionSettings().ElixirMP;
         }
 
-        private void checkEdit2_CheckedChanged(object sender, EventArgs e)
+        private void checkEdit1_CheckedChanged(object sender, EventArgs e)
         {
             // Commits the checkbox value to Enabled immediately instead of on focus loss, then
             // refreshes all potionData bindings.

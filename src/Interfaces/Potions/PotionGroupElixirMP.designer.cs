@@ -227,7 +227,7 @@ namespace L2TowerEditor.Interfaces.Potions
             this.checkEdit1.Properties.Caption = "Use MP Elixirs";
             this.checkEdit1.Size = new System.Drawing.Size(89, 19);
             this.checkEdit1.TabIndex = 8;
-            this.checkEdit1.CheckedChanged += new System.EventHandler(this.checkEdit2_CheckedChanged);
+            this.checkEdit1.CheckedChanged += new System.EventHandler(this.checkEdit1_CheckedChanged);
             // 
             // PotionGroupElixirMP
             // 
