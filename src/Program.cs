@@ -16,7 +16,7 @@ namespace L2TowerEditor
             try
             {
                 AppDomain currentDomain = AppDomain.CurrentDomain;
-                currentDomain.UnhandledException += new UnhandledExceptionEventHandler(MyHandler);
+                currentDomain.UnhandledException += new UnhandledExceptionEventHandler(currentDomain_UnhandledException);
                 // Referenced assemblies that are not found in the program folder are resolved here
                 // from the "libs" subfolder.
                 currentDomain.AssemblyResolve += currentDomain_AssemblyResolve;
@@ -38,7 +38,7 @@ namespace L2TowerEditor
         /// <summary>
         /// Only shows the message; it does not stop the process from terminating.
         /// </summary>
-        static void MyHandler(object sender, UnhandledExceptionEventArgs args)
+        static void currentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs args)
         {
             Exception e = (Exception)args.ExceptionObject;
             MessageBox.Show("Error: " + e.Message, "L2TowerEditor", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -47,9 +47,7 @@ namespace L2TowerEditor
         static System.Reflection.Assembly currentDomain_AssemblyResolve(Object sender, ResolveEventArgs args)
         {
             string dll="";
-            Assembly thisExe;
-            thisExe = System.Reflection.Assembly.GetExecutingAssembly();
-            AssemblyName[] referencedAssemblies = thisExe.GetReferencedAssemblies();
+            AssemblyName[] referencedAssemblies = Assembly.GetExecutingAssembly().GetReferencedAssemblies();
             foreach (AssemblyName an in referencedAssemblies)
             {
                 // Matches on the simple name, the text before the first comma, so any version or
@@ -66,8 +64,7 @@ namespace L2TowerEditor
             if (dll == "")
                 return null;
 
-            Assembly MyAssembly=System.Reflection.Assembly.LoadFrom(dll);
-            return MyAssembly;
+            return Assembly.LoadFrom(dll);
         }
     }
 }
