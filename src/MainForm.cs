@@ -18,8 +18,8 @@ namespace L2TowerEditor
             database = Database.Load(databasePath);
             foreach (TabPage page in views.TabPages)
                 foreach (Control control in page.Controls)
-                    if (control is ISharedData)
-                        ((ISharedData)control).SetSource(ref database);
+                    if (control is ISharedData sharedData)
+                        sharedData.SetSource(ref database);
             views.SelectedIndex = view;
         }
 
